@@ -1,0 +1,23 @@
+using System.ComponentModel.Composition;
+using System.Windows;
+using System.Windows.Controls;
+using MiroTro.UI.Model;
+using MiroTro.UI.Views;
+
+namespace MiroTro.UI.Views
+{
+    [Export]
+    public partial class SequencePropertiesView : UserControl
+    {
+        /// <summary>
+        /// Built by MEF with the shared RenderModel, so the sequence properties bind to the same
+        /// model the rest of the UI edits.
+        /// </summary>
+        [ImportingConstructor]
+        public SequencePropertiesView(RenderModel model)
+        {
+            InitializeComponent();
+            DataContext = model;
+        }
+    }
+}
