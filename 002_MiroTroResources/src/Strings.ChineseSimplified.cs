@@ -17,7 +17,7 @@ namespace MiroTro.Resources {
     [DebuggerNonUserCodeAttribute()]
     public static partial class Strings {
         
-        private class ChineseSimplifiedStrings : BaseStrings {
+        private partial class ChineseSimplifiedStrings : BaseStrings {
 
             public override string _WebsiteLanguage {
                 get {

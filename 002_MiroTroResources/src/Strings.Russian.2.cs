@@ -14,10 +14,9 @@ namespace MiroTro.Resources {
     using System.Resources;
     
     
-    [DebuggerNonUserCodeAttribute()]
     public static partial class Strings {
         
-        private class RussianStrings : BaseStrings {
+        private partial class RussianStrings : BaseStrings {
 
             public override string ImportInterval {
                 get {

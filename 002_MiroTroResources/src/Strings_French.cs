@@ -2,13 +2,12 @@ using System.Diagnostics;
 using System.Windows;
 
 namespace MiroTro.Resources {
-    [DebuggerNonUserCode()]
     public static partial class Strings{
         /// <summary>
         /// French overrides of BaseStrings. Any member not overridden here falls back to the base
         /// text.
         /// </summary>
-        private class FrenchStrings : BaseStrings {
+        private partial class FrenchStrings : BaseStrings {
             
             public override string _WebsiteLanguage
             {

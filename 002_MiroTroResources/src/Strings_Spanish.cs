@@ -2,14 +2,13 @@ using System.Diagnostics;
 using System.Windows;
 
 namespace MiroTro.Resources {
-    [DebuggerNonUserCode()]
     public static partial class Strings{
         /// <summary>
         /// Spanish text for every member it overrides; members it does not override keep whatever
         /// BaseStrings returns. Each getter returns a constant literal, so reading a property has
         /// no side effects.
         /// </summary>
-        private class SpanishStrings : BaseStrings {
+        private partial class SpanishStrings : BaseStrings {
 
             public override string ErrorVideoTypeIsNotAllowed
             {

@@ -2,7 +2,6 @@ namespace MiroTro.Resources
 {
     using System.Globalization;
 
-	[System.Diagnostics.DebuggerNonUserCode]
 	public static partial class Strings
 	{
         private static readonly System.Collections.Generic.Dictionary<string, BaseStrings> _strings = new System.Collections.Generic.Dictionary<string, BaseStrings>();
