@@ -8,7 +8,7 @@ namespace MiroTro.UI
     using Infrastructure.Services;
     using Microsoft.Practices.Prism.MefExtensions.Modularity;
     using Microsoft.Practices.Prism.Modularity;
-    using Microsoft.Practices.ServiceLocation;
+    using CommonServiceLocator;
     using UI.Services;
 
     /// <summary>

@@ -2,7 +2,7 @@ using System;
 using System.Windows;
 using System.Windows.Data;
 using System.Windows.Media;
-using Microsoft.Practices.ServiceLocation;
+using CommonServiceLocator;
 using MiroTro.UI.Model;
 
 namespace MiroTro.UI.Converters

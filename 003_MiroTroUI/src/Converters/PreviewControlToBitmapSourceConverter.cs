@@ -2,7 +2,7 @@ using System;
 using System.Globalization;
 using System.Windows.Data;
 using System.Windows.Media.Imaging;
-using Microsoft.Practices.ServiceLocation;
+using CommonServiceLocator;
 using MiroTro.UI.Services;
 using MiroTro.UI.Views;
 using System.Windows.Media;

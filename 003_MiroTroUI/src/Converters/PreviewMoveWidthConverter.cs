@@ -1,6 +1,6 @@
 using System;
 using System.Windows.Data;
-using Microsoft.Practices.ServiceLocation;
+using CommonServiceLocator;
 using MiroTro.UI.Model;
 using MiroTro.UI.Services;
 

@@ -5,7 +5,7 @@ using System.Windows.Controls;
 using System.Windows.Data;
 using System.Windows.Ink;
 using System.Windows.Media.Imaging;
-using Microsoft.Practices.ServiceLocation;
+using CommonServiceLocator;
 using MiroTro.UI.Services;
 
 namespace MiroTro.UI.Converters

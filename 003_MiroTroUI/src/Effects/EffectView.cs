@@ -2,7 +2,7 @@ using System.ComponentModel;
 using System.Windows;
 using System.Windows.Controls;
 using MiroTro.UI.Annotations;
-using Microsoft.Practices.ServiceLocation;
+using CommonServiceLocator;
 using MiroTro.Infrastructure.Services;
 using MiroTro.UI.Properties;
 using MiroTro.UI.Services;

@@ -8,7 +8,7 @@ using System.Text;
 using System.Windows;
 using System.Windows.Media;
 using System.Windows.Media.Imaging;
-using Microsoft.Practices.ServiceLocation;
+using CommonServiceLocator;
 using MiroTro.Infrastructure;
 using MiroTro.Infrastructure.Effects;
 using MiroTro.UI.Effects;

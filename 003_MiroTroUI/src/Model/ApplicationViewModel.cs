@@ -3,7 +3,7 @@ using System.ComponentModel.Composition;
 using System.Linq;
 using MiroTro.Infrastructure;
 using Microsoft.Practices.Prism.Commands;
-using Microsoft.Practices.ServiceLocation;
+using CommonServiceLocator;
 using MiroTro.Infrastructure.Services;
 using MiroTro.UI.Effects;
 using MiroTro.UI.Properties;

@@ -3,7 +3,7 @@ using System.ComponentModel.Composition;
 using MiroTro.Infrastructure;
 using Microsoft.Practices.Prism.Commands;
 using MiroTro.Infrastructure.Services;
-using Microsoft.Practices.ServiceLocation;
+using CommonServiceLocator;
 using System.Windows.Interop;
 
 namespace MiroTro.UI.Model

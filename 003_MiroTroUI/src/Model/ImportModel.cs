@@ -4,7 +4,7 @@ using System.Collections.ObjectModel;
 using System.ComponentModel.Composition;
 using System.Linq;
 using Microsoft.Practices.Prism.Commands;
-using Microsoft.Practices.ServiceLocation;
+using CommonServiceLocator;
 using MiroTro.Infrastructure;
 using MiroTro.Infrastructure.Collections;
 using MiroTro.UI.Services;

@@ -1,6 +1,6 @@
 using MiroTro.Infrastructure;
 using MiroTro.Infrastructure.Collections;
-using Microsoft.Practices.ServiceLocation;
+using CommonServiceLocator;
 
 namespace MiroTro.UI.Model
 {

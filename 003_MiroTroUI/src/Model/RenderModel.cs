@@ -299,7 +299,7 @@ namespace MiroTro.UI.Model
 
                     // Effects for the new selection are loaded after the frame switch; a null
                     // sequence is passed through as is.
-                    var effectsService = Microsoft.Practices.ServiceLocation.ServiceLocator.Current.GetInstance<EffectsService>();
+                    var effectsService = CommonServiceLocator.ServiceLocator.Current.GetInstance<EffectsService>();
                     effectsService.LoadSequenceEffects(_currentSequence);
 
                     RefreshProperties();

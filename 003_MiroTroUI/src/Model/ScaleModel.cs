@@ -1,7 +1,7 @@
 namespace MiroTro.UI.Model
 {
     using Infrastructure;
-    using Microsoft.Practices.ServiceLocation;
+    using CommonServiceLocator;
     using System.Windows;
 
     /// <summary>

@@ -4,7 +4,7 @@ using System.Windows.Media;
 using System.Windows.Media.Imaging;
 using MiroTro.Infrastructure.Services;
 using MiroTro.UI.Model;
-using Microsoft.Practices.ServiceLocation;
+using CommonServiceLocator;
 using MiroTro.UI.Properties;
 using MiroTro.UI.Services;
 

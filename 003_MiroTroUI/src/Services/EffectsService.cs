@@ -5,7 +5,7 @@ using System.Linq;
 using System.Windows;
 
 using Microsoft.Practices.Prism.Events;
-using Microsoft.Practices.ServiceLocation;
+using CommonServiceLocator;
 
 using MiroTro.UI.Effects;
 using MiroTro.UI.Model;

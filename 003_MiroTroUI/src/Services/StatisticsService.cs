@@ -7,7 +7,7 @@ using System.Reflection;
 using System.Text;
 using System.Windows;
 using Microsoft.Practices.Prism.Events;
-using Microsoft.Practices.ServiceLocation;
+using CommonServiceLocator;
 using MiroTro.Infrastructure.Services;
 using MiroTro.Infrastructure.Statistics;
 using MiroTro.UI.Events;

@@ -10,7 +10,7 @@ using MiroTro.UI.ImagePipeline;
 using MiroTro.UI.Model;
 using MiroTro.UI.Properties;
 using MiroTro.UI.Views.UI;
-using Microsoft.Practices.ServiceLocation;
+using CommonServiceLocator;
 using MiroTro.Infrastructure.Collections;
 using System.Xml.Serialization;
 using FolderBrowserDialog = System.Windows.Forms.FolderBrowserDialog;

@@ -5,7 +5,7 @@ using System.Windows;
 using System.Windows.Threading;
 using Microsoft.Practices.Prism.Events;
 using Microsoft.Practices.Prism.Regions;
-using Microsoft.Practices.ServiceLocation;
+using CommonServiceLocator;
 using MiroTro.Infrastructure.Events;
 using MiroTro.Infrastructure.Helpers;
 using MiroTro.Infrastructure.Services;

@@ -7,7 +7,7 @@ namespace MiroTro.UI.Transitions
     using Effects;
     using Properties;
     using Services;
-    using Microsoft.Practices.ServiceLocation;
+    using CommonServiceLocator;
 
   public abstract class BaseTransition : ITransition, INotifyPropertyChanged
   {

@@ -9,7 +9,7 @@ using Google.GData.Client;
 using Google.GData.Extensions.MediaRss;
 using Google.YouTube;
 using Microsoft.Practices.Prism.Events;
-using Microsoft.Practices.ServiceLocation;
+using CommonServiceLocator;
 using MiroTro.Infrastructure.Services;
 using MiroTro.UI.Events;
 using MiroTro.UI.Exporting;

@@ -5,7 +5,7 @@ using System.Windows.Controls;
 using Google;
 using Microsoft.Practices.Prism.Commands;
 using Microsoft.Practices.Prism.Events;
-using Microsoft.Practices.ServiceLocation;
+using CommonServiceLocator;
 using MiroTro.Infrastructure;
 using MiroTro.UI.Events;
 using MiroTro.UI.Exporting;

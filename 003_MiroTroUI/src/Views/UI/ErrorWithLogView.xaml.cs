@@ -1,6 +1,6 @@
 using System.ComponentModel.Composition;
 using Microsoft.Practices.Prism.Commands;
-using Microsoft.Practices.ServiceLocation;
+using CommonServiceLocator;
 using MiroTro.Infrastructure;
 using MiroTro.Infrastructure.Services;
 using MiroTro.UI.Services;

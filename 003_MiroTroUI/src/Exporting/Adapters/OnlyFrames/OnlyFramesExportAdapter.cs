@@ -5,7 +5,7 @@ using System.Windows;
 using MiroTro.Infrastructure.Services;
 using MiroTro.UI.Exporting.Settings;
 using MiroTro.UI.Model;
-using Microsoft.Practices.ServiceLocation;
+using CommonServiceLocator;
 using System.Windows.Media.Imaging;
 
 namespace MiroTro.UI.Exporting.Adapters.OnlyFrames
