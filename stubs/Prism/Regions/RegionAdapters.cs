@@ -6,6 +6,7 @@ using System.Collections.Generic;
 using System.Collections.Specialized;
 using System.ComponentModel.Composition;
 using System.Linq;
+using System.Windows;
 using System.Windows.Controls;
 
 namespace Microsoft.Practices.Prism.Regions
@@ -77,7 +78,9 @@ namespace Microsoft.Practices.Prism.Regions
 
         protected override void Adapt(IRegion region, ContentControl regionTarget)
         {
-            ((INotifyCollectionChanged)region.ActiveViews).CollectionChanged += (s, e) => regionTarget.Content = region.ActiveViews.FirstOrDefault();
+            // Held as a DependencyObject, so that the handler's closure class names no PresentationFramework type.
+            DependencyObject target = regionTarget;
+            ((INotifyCollectionChanged)region.ActiveViews).CollectionChanged += (s, e) => target.SetValue(ContentControl.ContentProperty, region.ActiveViews.FirstOrDefault());
             ((INotifyCollectionChanged)region.Views).CollectionChanged += (s, e) =>
             {
                 if (region.ActiveViews.Count == 0 && region.Views.Count > 0)
@@ -101,10 +104,11 @@ namespace Microsoft.Practices.Prism.Regions
 
         protected override void Adapt(IRegion region, ItemsControl regionTarget)
         {
+            DependencyObject target = regionTarget;
             ((INotifyCollectionChanged)region.Views).CollectionChanged += (s, e) =>
             {
                 if (e.Action == NotifyCollectionChangedAction.Add)
-                    regionTarget.Items.Insert(e.NewStartingIndex, e.NewItems[0]);
+                    ((ItemsControl)target).Items.Insert(e.NewStartingIndex, e.NewItems[0]);
             };
         }
 

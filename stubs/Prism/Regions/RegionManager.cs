@@ -106,10 +106,17 @@ namespace Microsoft.Practices.Prism.Regions
         private static void OnRegionNameChanged(DependencyObject element, DependencyPropertyChangedEventArgs e)
         {
             // An element that is not reached from a view added to a region (e.g. one built from a
-            // template) gets its region when it is loaded under an element that has a manager.
+            // template) gets its region when it is loaded under an element that has a manager. The handler is an
+            // explicit delegate: a cached method-group delegate would be a field naming a PresentationCore type.
             FrameworkElement frameworkElement = element as FrameworkElement;
             if (frameworkElement != null)
-                frameworkElement.Loaded += (sender, args) => CreateRegions(frameworkElement, FindRegionManager(frameworkElement));
+                frameworkElement.Loaded += new RoutedEventHandler(OnRegionElementLoaded);
+        }
+
+        private static void OnRegionElementLoaded(object sender, RoutedEventArgs e)
+        {
+            DependencyObject element = (DependencyObject)sender;
+            CreateRegions(element, FindRegionManager(element));
         }
 
         private static IRegionManager FindRegionManager(DependencyObject element)
