@@ -1,5 +1,5 @@
 using System;
-using MiroTro.UI.Resources;
+using MiroTro.Resources;
 
 namespace MiroTro.UI.Annotations
 {

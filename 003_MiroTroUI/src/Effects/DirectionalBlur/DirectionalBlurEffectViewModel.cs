@@ -1,5 +1,5 @@
 using System.ComponentModel.Composition;
-using MiroTro.UI.Infrastructure;
+using MiroTro.Infrastructure.Effects;
 
 namespace MiroTro.UI.Effects.DirectionalBlur
 {

@@ -2,7 +2,6 @@ using System.Windows.Controls;
 using System.ComponentModel.Composition;
 using MiroTro.UI.Services;
 using MiroTro.UI.Model;
-using MiroTro.UI.Infrastructure;
 using MiroTro.Infrastructure;
 using Microsoft.Practices.Prism.Commands;
 using MiroTro.UI.Exporting;

@@ -3,7 +3,7 @@ using System.IO;
 using System.Linq;
 using System.Windows;
 using MiroTro.Infrastructure.Services;
-using MiroTro.UI.Exporting.Settings;
+using MiroTro.UI.Properties;
 using MiroTro.UI.Model;
 using Microsoft.Practices.ServiceLocation;
 using System.Windows.Media.Imaging;

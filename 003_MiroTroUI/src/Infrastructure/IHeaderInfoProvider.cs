@@ -1,0 +1,7 @@
+namespace MiroTro.Infrastructure
+{
+    public interface IHeaderInfoProvider<out T>
+    {
+        T HeaderInfo { get; }
+    }
+}
