@@ -1,5 +1,5 @@
 using System;
-using MiroTro.Resources;
+using MiroTro.UI.Properties;
 
 namespace MiroTro.UI.Annotations
 {
