@@ -12,6 +12,8 @@ using MiroTro.UI.Services;
 
 namespace MiroTro.UI.Effects
 {
+    using Resources = Properties.Resources;
+
     /// <summary>
     /// Base for effects. Each instance registers itself with the shared EffectsService while it is
     /// being constructed.

@@ -11,6 +11,8 @@ using MiroTro.UI.Services;
 
 namespace MiroTro.UI.Model
 {
+    using Resources = Properties.Resources;
+
 	/// <summary>
 	/// Shared, so all importers see the same busy, title and licence state.
 	/// </summary>

@@ -10,6 +10,8 @@ using MiroTro.UI.Services;
 
 namespace MiroTro.UI.Presets
 {
+    using Resources = Properties.Resources;
+
     /// <summary>
     /// Base for presets. Advanced presets are usable only under the professional licence.
     /// </summary>

@@ -14,6 +14,8 @@ using MiroTro.UI.Properties;
 
 namespace MiroTro.UI.Services
 {
+    using Resources = Properties.Resources;
+
     [PartCreationPolicy(CreationPolicy.Shared)]
     [Export]
     public class ImportService

@@ -20,6 +20,8 @@ using System.Linq;
 
 namespace MiroTro.UI.Services
 {
+    using Resources = Properties.Resources;
+
     /// <summary>
     /// Shared part: one instance owns the in-memory user preset list and the XML file it is saved
     /// to.

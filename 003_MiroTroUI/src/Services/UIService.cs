@@ -17,6 +17,8 @@ using FolderBrowserDialog = System.Windows.Forms.FolderBrowserDialog;
 
 namespace MiroTro.UI.Services
 {
+    using Resources = Properties.Resources;
+
     /// <summary>
     /// Exported as both the interface and the concrete type; being shared, both imports get one
     /// instance and one remembered-directory map.

@@ -20,6 +20,8 @@ using MiroTro.UI.Views.Publishing;
 
 namespace MiroTro.UI.Services
 {
+    using Resources = Properties.Resources;
+
     /// <summary>
     /// Shared service that fills the Prism regions and switches the active view of ContentRegion.
     /// </summary>

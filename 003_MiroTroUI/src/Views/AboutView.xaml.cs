@@ -12,6 +12,8 @@ using MiroTro.UI.Services;
 
 namespace MiroTro.UI.Views
 {
+    using Resources = Properties.Resources;
+
     [PartCreationPolicy(CreationPolicy.Shared), Export]
     public partial class AboutView : UserControl
     {

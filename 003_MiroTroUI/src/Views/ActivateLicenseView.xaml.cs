@@ -15,6 +15,8 @@ using MiroTro.UI.Services;
 
 namespace MiroTro.UI.Views
 {
+    using Resources = Properties.Resources;
+
     [PartCreationPolicy(CreationPolicy.Shared), Export]
     [HelpPage("http://www.product-site.example/Help/?id=Activation")]
     public partial class ActivateLicenseView : UserControl

@@ -6,6 +6,8 @@ using MiroTro.UI.Properties;
 
 namespace MiroTro.UI.Views
 {
+    using Resources = Properties.Resources;
+
     [Export]
     public class HelpCommandsViewModel : BaseModel
     {

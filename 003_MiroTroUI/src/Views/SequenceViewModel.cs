@@ -14,6 +14,8 @@ using MiroTro.UI.Services;
 
 namespace MiroTro.UI.Views
 {
+    using Resources = Properties.Resources;
+
     /// <summary>
     /// View model behind the timeline: every sequence and frame edit goes through these commands
     /// and mutates the shared RenderModel, so views bound to that model see the change.

@@ -19,6 +19,8 @@ using MiroTro.UI.Properties;
 
 namespace MiroTro.UI.Publishing.YouTube
 {
+    using Resources = Properties.Resources;
+
     /// <summary>
     /// Exported as a single shared IPublishAdapter.
     /// </summary>
