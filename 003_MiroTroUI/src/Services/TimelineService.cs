@@ -136,6 +136,7 @@ namespace MiroTro.UI.Services
             // Deflickering data is dropped after the timeline update, so it is not kept for a
             // sequence that no longer exists.
             _deflickeringService.Remove(sequence);
+            _renderModel.IsModified = true;
 
             _renderModel.RefreshProperties();
             _renderModel.ProjectTimeline.Sequences.NotifyCollectionChanged();

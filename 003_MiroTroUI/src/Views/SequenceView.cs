@@ -145,6 +145,7 @@ namespace MiroTro.UI.Views
                     // Removing the selected item from the bound list can clear the selection, so
                     // the moved sequence is selected again.
                     _model.Model.CurrentSequence = _draggedSequenceModel;
+                    _model.Model.IsModified = true;
 		            e.Effects = DragDropEffects.None;
                     collection.NotifyCollectionChanged();
                 }

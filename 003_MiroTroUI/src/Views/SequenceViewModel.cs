@@ -116,6 +116,7 @@ namespace MiroTro.UI.Views
             {
                 _model.ProjectTimeline.Sequences.Insert(0, sequence);
                 _model.CurrentSequence = sequence;
+                _model.IsModified = true;
             }
         }
 
@@ -131,6 +132,7 @@ namespace MiroTro.UI.Views
                 {
                     _model.ProjectTimeline.Sequences.Insert(sequenceIndex - 1, sequence);
                     _model.CurrentSequence = sequence;
+                    _model.IsModified = true;
                 }
             }
         }
@@ -149,6 +151,7 @@ namespace MiroTro.UI.Views
                     // gives [A,C], insert at 2 gives [A,C,B].
                     _model.ProjectTimeline.Sequences.Insert(sequenceIndex + 1, sequence);
                     _model.CurrentSequence = sequence;
+                    _model.IsModified = true;
                 }
             }
         }
@@ -159,6 +162,7 @@ namespace MiroTro.UI.Views
             {
                 _model.ProjectTimeline.Sequences.Add(sequence);
                 _model.CurrentSequence = sequence;
+                _model.IsModified = true;
             }
         }
 
@@ -213,6 +217,7 @@ namespace MiroTro.UI.Views
                         // CurrentSequence changes, and then becomes the selection.
                         _model.ProjectTimeline.Sequences.Insert(_model.CurrentSequenceIndex, newSequence);
                         _model.CurrentSequence = newSequence;
+                        _model.IsModified = true;
                         // The frames were moved directly on the sequences, so the model and the
                         // collection are told to refresh explicitly.
                         _model.RefreshProperties();
@@ -257,6 +262,7 @@ namespace MiroTro.UI.Views
                     // when the last frame was removed, the new last frame is selected instead.
                     var index = frames.IndexOf(frame);
                     _model.CurrentSequence.RemoveFrameAt(index);
+                    _model.IsModified = true;
                     if (index < frames.Count)
                     {
                         _model.CurrentFrame = frames[index];
@@ -317,6 +323,7 @@ namespace MiroTro.UI.Views
                 sequence.Add(new SingleImageFrameModel(_fileDialog.FileName));
                 _model.ProjectTimeline.Sequences.Insert(_model.CurrentSequenceIndex, sequence);
                 _model.CurrentSequence = sequence;
+                _model.IsModified = true;
 
                 // remember last used direcotry
                 Settings.Default.SearchDirectory = System.IO.Path.GetDirectoryName(_fileDialog.FileName);
@@ -355,6 +362,7 @@ namespace MiroTro.UI.Views
                         throw new ArgumentOutOfRangeException();
                 }
 
+                _model.IsModified = true;
                 _model.RefreshCurrentFrame();
             }
         }
@@ -383,6 +391,7 @@ namespace MiroTro.UI.Views
                         throw new ArgumentOutOfRangeException();
                 }
 
+                _model.IsModified = true;
                 _model.RefreshCurrentFrame();
             }
         }

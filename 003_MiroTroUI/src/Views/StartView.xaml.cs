@@ -100,8 +100,10 @@ namespace MiroTro.UI.Views
         /// </summary>
         private void OnNewProjectCommand()
         {
-            _projectService.NewProject();
-            _navigationService.ShowSettingsView(true);
+            if (_projectService.NewProject())
+            {
+                _navigationService.ShowSettingsView(true);
+            }
         }
 
         public ObservableCollection<RecentProject> RecentProjects
