@@ -13,6 +13,7 @@ namespace MiroTro.UI.Effects.Curve
     /// Interaction logic for CurveView.xaml
     /// </summary>
     [PartCreationPolicy(CreationPolicy.Shared)]
+    [Export(typeof(IEffectView))]
     public partial class CurveView : EffectView
     {
         private readonly RenderModel _renderModel;

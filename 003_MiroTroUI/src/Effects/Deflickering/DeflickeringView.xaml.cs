@@ -78,6 +78,7 @@ namespace MiroTro.UI.Effects.Deflickering
     }
 
     [PartCreationPolicy(CreationPolicy.Shared)]
+    [Export(typeof(IEffectView))]
     public partial class DeflickeringView
     {
         [ImportingConstructor]

@@ -5,6 +5,7 @@ using MiroTro.UI.Model;
 
 namespace MiroTro.UI.Presets.General
 {
+    [Export(typeof(IPreset))]
     [PartCreationPolicy(CreationPolicy.Shared)]
     public class BlackAndWhiteLowPreset : BasePreset
     {

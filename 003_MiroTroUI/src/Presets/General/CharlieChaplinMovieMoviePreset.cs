@@ -10,6 +10,7 @@ namespace MiroTro.UI.Presets.General
     /// Shared creation policy means a single preset instance holds references to the same effect
     /// view models used elsewhere.
     /// </summary>
+    [Export(typeof(IPreset))]
     [PartCreationPolicy(CreationPolicy.Shared)]
     public class CharlieChaplinMovieMoviePreset : BasePreset
     {

@@ -13,6 +13,7 @@ namespace MiroTro.UI.Presets.General
     /// Shared creation policy: the container hands out one instance, so every caller applies this
     /// same preset object.
     /// </summary>
+    [Export(typeof(IPreset))]
     [PartCreationPolicy(CreationPolicy.Shared)]
     public class ShadowsLightenPreset : BasePreset
     {

@@ -8,20 +8,20 @@ namespace MiroTro.UI.Transitions.Camera
     public class TopLeftToBottomLeftCameraTransitionPreset : CameraTransitionPreset
     {
         /// <summary>
-        /// Moves the viewport from the top edge (y 0) to the bottom edge (y 1) at x 0 over 30 units
-        /// of duration. Left and right stay at 1.20, so the zoom does not change during the pan.
+        /// Order 30. Moves the centre from the top edge (y 0) to the bottom edge (y 1) at x 0. Both
+        /// scales stay at 1.20, so the zoom does not change during the pan.
         /// </summary>
         public TopLeftToBottomLeftCameraTransitionPreset()
             : base(
-                duration: 30,
+                order: 30,
                 name: "TOP LEFT TO BOTTOM LEFT",
-                imageName: "camera-top-left-to-bottom-left.png",
-                originalViewport: new Point(0, 0.0),
-                originalLeft: 1.20,
-                originalRight: 1.20,
-                destinationViewport: new Point(0, 1.00),
-                destinationLeft: 1.20,
-                destinationRight: 1.20)
+                image: "camera-top-left-to-bottom-left.png",
+                beginCenter: new Point(0, 0.0),
+                beginScaleX: 1.20,
+                beginScaleY: 1.20,
+                endCenter: new Point(0, 1.00),
+                endScaleX: 1.20,
+                endScaleY: 1.20)
         {
         }
     }

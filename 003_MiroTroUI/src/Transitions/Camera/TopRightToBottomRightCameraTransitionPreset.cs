@@ -9,12 +9,12 @@ namespace MiroTro.UI.Transitions.Camera
     {
         /// <summary>
         /// The two point and scale triples are the start and end of the pan; both scales are 1.2,
-        /// so only the position changes, from 0,0 to 0,1.
+        /// so only the position changes, from 1,0 to 1,1.
         /// </summary>
         public TopRightToBottomRightCameraTransitionPreset()
             : base(32, "TOP RIGHT TO BOTTOM RIGHT", "camera-top-right-to-bottom-right.png",
-            new Point(0, 0), 1.2, 1.2,
-            new Point(0, 1), 1.2, 1.2)
+            new Point(1, 0), 1.2, 1.2,
+            new Point(1, 1), 1.2, 1.2)
         {
         }
     }
