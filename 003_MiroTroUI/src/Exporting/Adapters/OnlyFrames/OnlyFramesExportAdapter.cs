@@ -3,9 +3,9 @@ using System.IO;
 using System.Linq;
 using System.Windows;
 using MiroTro.Infrastructure.Services;
-using MiroTro.UI.Exporting.Settings;
+using MiroTro.UI.Properties;
 using MiroTro.UI.Model;
-using Microsoft.Practices.ServiceLocation;
+using CommonServiceLocator;
 using System.Windows.Media.Imaging;
 
 namespace MiroTro.UI.Exporting.Adapters.OnlyFrames
