@@ -1,4 +1,3 @@
-using MiroTro.UI.Exporting.ExportAdapters;
 
 namespace MiroTro.UI.Exporting
 {

@@ -1,6 +1,6 @@
 using System;
 using System.Windows;
-using Microsoft.Practices.ServiceLocation;
+using CommonServiceLocator;
 using MiroTro.UI.Exporting;
 using MiroTro.UI.Services;
 
