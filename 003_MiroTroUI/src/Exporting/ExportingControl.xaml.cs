@@ -4,9 +4,7 @@ using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Threading;
 using MiroTro.UI.Effects;
-using MiroTro.UI.FlowingText;
 using MiroTro.UI.Model;
-using MiroTro.UI.Rendering;
 using MiroTro.UI.Services;
 
 namespace MiroTro.UI.Exporting
