@@ -1,4 +1,3 @@
-
 namespace MiroTro.UI.Exporting
 {
 	/// <summary>

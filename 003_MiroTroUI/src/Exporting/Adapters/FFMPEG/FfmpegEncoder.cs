@@ -20,7 +20,8 @@ namespace MiroTro.UI.Exporting.Adapters.FFMPEG
         public FfmpegEncoder(string audioTrackFilePath)
         {
             _audioTrackFilePath = audioTrackFilePath;
-            FramesDirectory = Path.Combine(Path.GetTempPath(), string.Format("TLT{0}", DateTime.Now.Ticks));
+            // A random name: a tick-named folder could be the one YouTubeAdapter renders into.
+            FramesDirectory = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName());
             Directory.CreateDirectory(FramesDirectory);
         }
 
