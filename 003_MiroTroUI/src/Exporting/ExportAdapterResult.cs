@@ -1,5 +1,3 @@
-using MiroTro.UI.Exporting.ExportAdapters;
-
 namespace MiroTro.UI.Exporting
 {
 	/// <summary>
