@@ -4,7 +4,6 @@ using System.Windows;
 using Microsoft.Practices.Prism.Events;
 using MiroTro.Infrastructure;
 using MiroTro.Infrastructure.Effects;
-using MiroTro.Infrastructure.Transitions;
 using System.Collections.ObjectModel;
 using System.ComponentModel.Composition;
 using MiroTro.UI.Services;

@@ -6,7 +6,6 @@ using System.Windows.Controls;
 using Microsoft.Win32;
 using MiroTro.Infrastructure;
 using MiroTro.Infrastructure.Services;
-using MiroTro.UI.ImagePipeline;
 using MiroTro.UI.Model;
 using MiroTro.UI.Properties;
 using MiroTro.UI.Views.UI;

@@ -5,7 +5,6 @@ using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Input;
 using MiroTro.UI.Model;
-using MiroTro.Infrastructure.Models;
 using System.Collections.Generic;
 
 namespace MiroTro.UI.Views
