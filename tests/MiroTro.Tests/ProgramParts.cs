@@ -1,14 +1,18 @@
 using System;
+using System.ComponentModel.Composition;
 using System.ComponentModel.Composition.Hosting;
 using System.ComponentModel.Composition.Primitives;
 using System.Linq;
 using System.Reflection;
+using CommonServiceLocator;
+using Microsoft.Practices.Prism.MefExtensions;
 using MiroTro.UI.Services;
 
 namespace MiroTro.Tests
 {
     /// <summary>
-    /// The program's MEF parts as its bootstrapper catalogs them (the assembly of SessionService).
+    /// The program's MEF parts as its bootstrapper catalogs and composes them (the assembly of
+    /// SessionService plus Prism's parts; the container's service locator set as the current one).
     /// Mono's AssemblyCatalog gives up on an assembly with WPF types, which don't load here, so
     /// the catalog takes the types of MiroTro.UI.dll whose members load.
     /// </summary>
@@ -16,7 +20,12 @@ namespace MiroTro.Tests
     {
         public static CompositionContainer Compose()
         {
-            return new CompositionContainer(LoadableTypes(typeof(SessionService).Assembly));
+            var container = new CompositionContainer(new AggregateCatalog(
+                LoadableTypes(typeof(SessionService).Assembly), LoadableTypes(typeof(MefBootstrapper).Assembly)));
+            container.ComposeExportedValue(container);
+            var serviceLocator = container.GetExportedValue<IServiceLocator>();
+            ServiceLocator.SetLocatorProvider(() => serviceLocator);
+            return container;
         }
 
         private static ComposablePartCatalog LoadableTypes(Assembly assembly)
