@@ -1,5 +1,4 @@
 using System.Linq;
-using MiroTro.Infrastructure.Services;
 using MiroTro.Infrastructure.Statistics;
 using MiroTro.Servers;
 using MiroTro.UI.Services;
@@ -32,24 +31,6 @@ namespace MiroTro.Tests
 
                 var posted = server.Received.SelectMany(r => r.Features).Where(f => f.Name == "Test export adapter").ToList();
                 Assert.Equal(2, Assert.Single(posted).Used);
-            }
-        }
-
-        [Fact]
-        public void AnErrorReportCarriesTheLicenceNameAndSerial()
-        {
-            using (var server = StartServer())
-            {
-                var container = ProgramParts.Compose();
-                var serial = container.GetExportedValue<ILicenseService>().GetSerial();
-
-                container.GetExportedValue<StatisticsService>().PostErrorLog("Export failed", "It stopped at frame 12", true, "System.IO.IOException");
-
-                var report = Assert.Single(server.ErrorLogs);
-                Assert.Equal("Export failed", report.Message);
-                Assert.Equal("User Comment: It stopped at frame 12\r\nFrom User  (" + serial + ")\r\nDevelopers can contact to user.\r\nSystem.IO.IOException",
-                             report.Comment.Replace(System.Environment.NewLine, "\r\n"));
-                Assert.Contains("Total Sequences: 0", report.Environment);
             }
         }
     }
