@@ -59,9 +59,7 @@ namespace Microsoft.Practices.Prism.MefExtensions
         {
             RegionAdapterMappings mappings = this.Container.GetExportedValue<RegionAdapterMappings>();
             IRegionBehaviorFactory behaviorFactory = this.Container.GetExportedValue<IRegionBehaviorFactory>();
-            // A Selector is an ItemsControl, so it gets the ItemsControl adapter.
             mappings.RegisterMapping(typeof(ContentControl), new ContentControlRegionAdapter(behaviorFactory));
-            mappings.RegisterMapping(typeof(ItemsControl), new ItemsControlRegionAdapter(behaviorFactory));
             return mappings;
         }
 

@@ -1,5 +1,5 @@
 // Stand-in for Prism 4's region adapters (Microsoft.Practices.Prism.Regions.IRegionAdapter, RegionAdapterBase<T>,
-// RegionAdapterMappings, ContentControlRegionAdapter, ItemsControlRegionAdapter): they make a region for a
+// RegionAdapterMappings, ContentControlRegionAdapter): they make a region for a
 // control and keep the control showing the region's views.
 using System;
 using System.Collections.Generic;
@@ -91,30 +91,6 @@ namespace Microsoft.Practices.Prism.Regions
         protected override IRegion CreateRegion()
         {
             return new SingleActiveRegion();
-        }
-    }
-
-    /// <summary>Every view is active and is one of the ItemsControl's Items, in the order added.</summary>
-    public class ItemsControlRegionAdapter : RegionAdapterBase<ItemsControl>
-    {
-        public ItemsControlRegionAdapter(IRegionBehaviorFactory regionBehaviorFactory)
-            : base(regionBehaviorFactory)
-        {
-        }
-
-        protected override void Adapt(IRegion region, ItemsControl regionTarget)
-        {
-            DependencyObject target = regionTarget;
-            ((INotifyCollectionChanged)region.Views).CollectionChanged += (s, e) =>
-            {
-                if (e.Action == NotifyCollectionChangedAction.Add)
-                    ((ItemsControl)target).Items.Insert(e.NewStartingIndex, e.NewItems[0]);
-            };
-        }
-
-        protected override IRegion CreateRegion()
-        {
-            return new AllActiveRegion();
         }
     }
 }

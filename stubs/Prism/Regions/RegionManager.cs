@@ -1,11 +1,11 @@
 // Stand-in for Prism 4's Microsoft.Practices.Prism.Regions.RegionManager (IRegionManager, IRegionCollection,
 // the RegionName and RegionManager attached properties, AddToRegion): an element carrying a RegionName gets a
-// region, made by the adapter mapped to its type, once a region manager is set on it or on an ancestor.
+// region, made by the adapter mapped to its type, once a region manager is set on it or on an ancestor, or once a
+// view holding it in its logical tree is added to a region.
 using System;
 using System.Collections.Generic;
 using System.ComponentModel.Composition;
 using System.Windows;
-using System.Windows.Media;
 using CommonServiceLocator;
 
 namespace Microsoft.Practices.Prism.Regions
@@ -35,7 +35,7 @@ namespace Microsoft.Practices.Prism.Regions
     public class RegionManager : IRegionManager
     {
         public static readonly DependencyProperty RegionNameProperty = DependencyProperty.RegisterAttached(
-            "RegionName", typeof(string), typeof(RegionManager), new PropertyMetadata(OnRegionNameChanged));
+            "RegionName", typeof(string), typeof(RegionManager));
 
         public static readonly DependencyProperty RegionManagerProperty = DependencyProperty.RegisterAttached(
             "RegionManager", typeof(IRegionManager), typeof(RegionManager), new PropertyMetadata(OnRegionManagerChanged));
@@ -101,34 +101,6 @@ namespace Microsoft.Practices.Prism.Regions
         private static void OnRegionManagerChanged(DependencyObject element, DependencyPropertyChangedEventArgs e)
         {
             CreateRegions(element, (IRegionManager)e.NewValue);
-        }
-
-        private static void OnRegionNameChanged(DependencyObject element, DependencyPropertyChangedEventArgs e)
-        {
-            // An element that is not reached from a view added to a region (e.g. one built from a
-            // template) gets its region when it is loaded under an element that has a manager. The handler is an
-            // explicit delegate: a cached method-group delegate would be a field naming a PresentationCore type.
-            FrameworkElement frameworkElement = element as FrameworkElement;
-            if (frameworkElement != null)
-                frameworkElement.Loaded += new RoutedEventHandler(OnRegionElementLoaded);
-        }
-
-        private static void OnRegionElementLoaded(object sender, RoutedEventArgs e)
-        {
-            DependencyObject element = (DependencyObject)sender;
-            CreateRegions(element, FindRegionManager(element));
-        }
-
-        private static IRegionManager FindRegionManager(DependencyObject element)
-        {
-            while (element != null)
-            {
-                IRegionManager regionManager = GetRegionManager(element);
-                if (regionManager != null)
-                    return regionManager;
-                element = LogicalTreeHelper.GetParent(element) ?? (element is Visual ? VisualTreeHelper.GetParent(element) : null);
-            }
-            return null;
         }
 
         private class RegionCollection : IRegionCollection

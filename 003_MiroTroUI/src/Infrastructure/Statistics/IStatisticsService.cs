@@ -11,8 +11,4 @@ namespace MiroTro.Infrastructure.Statistics
         [OperationContract(Action = "http://tempuri.org/IStatisticsService/PostErrorLog", ReplyAction = "http://tempuri.org/IStatisticsService/PostErrorLogResponse")]
         void PostErrorLog(string message, string comment, string environment);
     }
-
-    public interface IStatisticsServiceChannel : IStatisticsService, IClientChannel
-    {
-    }
 }
