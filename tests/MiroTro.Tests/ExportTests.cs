@@ -12,12 +12,12 @@ namespace MiroTro.Tests
     // hand their frame files to, with the adapters' own ffmpeg parameters.
     public class ExportTests
     {
-        private static void AddFrames(FfmpegEncoder encoder, double rate, int count)
+        private static void AddFrames(FfmpegEncoder encoder, double rate, int count, int width = 64, int height = 48)
         {
             for (var i = 0; i < count; i++)
             {
                 var file = Path.Combine(encoder.FramesDirectory, string.Format("{0}-{1}.png", rate, i));
-                using (var bitmap = new Bitmap(64, 48))
+                using (var bitmap = new Bitmap(width, height))
                 {
                     using (var graphics = Graphics.FromImage(bitmap))
                         graphics.Clear(Color.FromArgb(i * 40, 100, 200));
@@ -77,6 +77,19 @@ namespace MiroTro.Tests
             encoder.Encode("ffmpeg", "-vcodec libx264 -pix_fmt yuv420p -acodec aac", output, p => { });
 
             Assert.Equal("h264,9", Probe(output));
+        }
+
+        [Fact]
+        public void OddSizeFramesGiveAPlayableH264Video()
+        {
+            var output = Path.GetTempFileName() + ".mp4";
+            var encoder = new FfmpegEncoder(null);
+            // TV856's width and TV1707's height are odd.
+            AddFrames(encoder, 10, 3, 1281, 1707);
+
+            encoder.Encode("ffmpeg", "-vcodec libx264 -pix_fmt yuv420p -acodec aac", output, p => { });
+
+            Assert.Equal("h264,3", Probe(output));
         }
     }
 }

@@ -296,6 +296,12 @@ namespace MiroTro.UI.Services {
       // The cancel flag is reset before the thread starts, so a cancel from an earlier export does
       // not stop this one.
       _applicationViewModel.CancelAction = CancelExport;
+      // An adapter's own progress (the ffmpeg adapters' encoding) shows in the busy indicator.
+      ExportProgressEventHandler progress = (sender, args) => {
+        _applicationViewModel.BusyMessage = args.Status;
+        _applicationViewModel.BusyProgress = args.Progress;
+      };
+      exportAdapter.Progress += progress;
 
       var thread = new Thread(() => {
         try {
@@ -337,6 +343,7 @@ namespace MiroTro.UI.Services {
           Application.Current.Dispatcher.Invoke(errorAction);
         }
         finally {
+          exportAdapter.Progress -= progress;
           Application.Current.Dispatcher.Invoke(new Action(() => {
             _renderModel.RenderWidth = _renderModel.PreviewScreenWidth;
             _renderModel.RenderHeight = _renderModel.PreviewScreenHeight;

@@ -6,7 +6,9 @@ using System.Globalization;
 using System.IO;
 using System.Net;
 using System.Runtime.Serialization;
+using CommonServiceLocator;
 using MiroTro.Infrastructure.Services;
+using MiroTro.Resources;
 using MiroTro.UI.Dto.SimpleCloud;
 
 namespace MiroTro.UI.Services
@@ -103,10 +105,22 @@ namespace MiroTro.UI.Services
         }
 
         /// <summary>
-        /// The server answers whether it accepts the code for this serial and version, and with
-        /// the licence values to keep. A refusal or an unreachable server changes nothing.
+        /// On a refusal or an unreachable server the user is told which it was.
         /// </summary>
         public bool Activate(string code, string version)
+        {
+            var error = TryActivate(code, version);
+            if (error != null)
+                ServiceLocator.Current.GetInstance<IUIService>().ShowError(error);
+            return error == null;
+        }
+
+        /// <summary>
+        /// The server answers whether it accepts the code for this serial and version, and with
+        /// the licence values to keep. A refusal or an unreachable server changes nothing, and
+        /// gives the message for the user; an activation gives null.
+        /// </summary>
+        public string TryActivate(string code, string version)
         {
             var request = new ActivationRequest {Code = code, Serial = GetSerial(), Version = version};
             ActivationResponse response;
@@ -123,11 +137,11 @@ namespace MiroTro.UI.Services
             }
             catch (Exception)
             {
-                return false;
+                return Strings.ErrorActivationServerNotFound;
             }
 
             if (!response.Activated)
-                return false;
+                return Strings.ErrorActivationCodeNotValid;
 
             lock (this)
             {
@@ -144,7 +158,7 @@ namespace MiroTro.UI.Services
             var handler = Activation;
             if (handler != null)
                 handler(this, EventArgs.Empty);
-            return true;
+            return null;
         }
     }
 }

@@ -3,6 +3,7 @@ using System.ComponentModel;
 using System.ComponentModel.Composition;
 using System.Windows;
 using System.Windows.Controls;
+using System.Windows.Data;
 using System.Windows.Input;
 using Microsoft.Practices.Prism.Commands;
 using Microsoft.Practices.Prism.Events;
@@ -33,14 +34,15 @@ namespace MiroTro.UI.Views
         }
 
         /// <summary>
-        /// Once the view is in the shell window: closing the window asks the subscribers, who may
-        /// cancel, before the application shuts down (it shuts down only explicitly), and F1 asks
-        /// for help.
+        /// Once the view is in the shell window: the window shows the application title, closing
+        /// the window asks the subscribers, who may cancel, before the application shuts down (it
+        /// shuts down only explicitly), and F1 asks for help.
         /// </summary>
         private void OnLoaded(object sender, RoutedEventArgs e)
         {
             Loaded -= OnLoaded;
             var window = Window.GetWindow(this);
+            window.SetBinding(Window.TitleProperty, new Binding("ApplicationTitle") { Source = DataContext });
             window.Closing += OnWindowClosing;
             window.InputBindings.Add(new KeyBinding(new DelegateCommand(
                 () => _eventAggregator.GetEvent<ApplicationHelpEvent>().Publish(EventArgs.Empty)), Key.F1, ModifierKeys.None));

@@ -49,7 +49,8 @@ namespace MiroTro.UI.Exporting.Adapters.FFMPEG
 
             return new ExportAdapterResult
                        {
-                           OutputFile = OutputFile
+                           OutputFile = OutputFile,
+                           OuputFolder = Path.GetDirectoryName(OutputFile)
                        };
         }
     }

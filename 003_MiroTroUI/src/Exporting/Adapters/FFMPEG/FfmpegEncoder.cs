@@ -66,7 +66,8 @@ namespace MiroTro.UI.Exporting.Adapters.FFMPEG
             // The audio track is cut to the length of the video.
             if (!string.IsNullOrWhiteSpace(_audioTrackFilePath))
                 arguments.AppendFormat(CultureInfo.InvariantCulture, " -i \"{0}\" -map 0:v -map 1:a -t {1}", _audioTrackFilePath, count / rate);
-            arguments.AppendFormat(" {0} -progress pipe:1 \"{1}\"", parameters, outputFile);
+            // H.264 and WMV2 refuse an odd width or height: such a frame gets one more pixel.
+            arguments.AppendFormat(" -vf pad=ceil(iw/2)*2:ceil(ih/2)*2 {0} -progress pipe:1 \"{1}\"", parameters, outputFile);
 
             var errors = new StringBuilder();
             var info = new ProcessStartInfo(ffmpegPath, arguments.ToString())
