@@ -1,6 +1,7 @@
 using System.IO;
 using System.Windows;
 using System.Windows.Media.Imaging;
+using MiroTro.Resources;
 using MiroTro.UI.Model;
 using MiroTro.UI.Properties;
 
@@ -44,7 +45,7 @@ namespace MiroTro.UI.Exporting.Adapters.FFMPEG
         public override ExportAdapterResult EndExport()
         {
             _encoder.Encode(Settings.Default.FFMPEGPath, FfmpegCommandLineParameters, OutputFile,
-                progress => OnProgress(new ExportProgressEventHandlerArgs(progress, "Encoding")));
+                progress => OnProgress(new ExportProgressEventHandlerArgs(progress, Strings.GeneratingVideoBusyMessage)));
             _encoder = null;
 
             return new ExportAdapterResult
