@@ -27,7 +27,7 @@ namespace MiroTro.UI.Properties
         /// </summary>
         public static string ImageExtensions
         {
-            get { return "jpg,jpeg,png,bmp,gif,tif,tiff"; }
+            get { return "jpg,jpeg,png,bmp,gif,tif"; }
         }
 
         public static string AllFilesFilter

@@ -19,5 +19,14 @@ namespace MiroTro.UI.Views
             InitializeComponent();
             DataContext = model;
         }
+
+        /// <summary>
+        /// A sequence's Rate or Duration changed through the view; TotalDuration sums every
+        /// sequence and is raised only on request.
+        /// </summary>
+        private void OnSourceUpdated(object sender, System.Windows.Data.DataTransferEventArgs e)
+        {
+            ((RenderModel)DataContext).RefreshProperties();
+        }
     }
 }

@@ -58,7 +58,8 @@ namespace MiroTro.UI.Views.UI
                  {
                      // Rewinds first so every click plays a full turn from the start.
                      story.Seek(TimeSpan.Zero);
-                     story.Begin();
+                     // Begun on Root, which the animation turns, since it names no target.
+                     story.Begin(root);
                  }
              }
          }
