@@ -419,9 +419,9 @@ namespace MiroTro.UI.Model
                 OnPropertyChanged("RenderWidth");
                 OnPropertyChanged("RenderSize");
                 OnPropertyChanged("PreviewScreenWidth");
-                OnPropertyChanged("ActualRenderTop");
-                OnPropertyChanged("ActualRenderBottom");
-                OnPropertyChanged("ActualRenderHeight");
+                OnPropertyChanged("ActualRenderLeft");
+                OnPropertyChanged("ActualRenderRight");
+                OnPropertyChanged("ActualRenderWidth");
             }
         }
 
@@ -434,9 +434,9 @@ namespace MiroTro.UI.Model
                 OnPropertyChanged("RenderHeight");
                 OnPropertyChanged("RenderSize");
                 OnPropertyChanged("PreviewScreenHeight");
-                OnPropertyChanged("ActualRenderLeft");
-                OnPropertyChanged("ActualRenderRight");
-                OnPropertyChanged("ActualRenderWidth");
+                OnPropertyChanged("ActualRenderTop");
+                OnPropertyChanged("ActualRenderBottom");
+                OnPropertyChanged("ActualRenderHeight");
             }
         }
 

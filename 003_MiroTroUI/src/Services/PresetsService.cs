@@ -88,6 +88,7 @@ namespace MiroTro.UI.Services
         {
             var view = ServiceLocator.Current.GetInstance<RenamePresetView>();
             var viewModel = ServiceLocator.Current.GetInstance<RenamePresetViewModel>();
+            viewModel.UserPreset = userPreset;
             viewModel.PresetName = userPreset.Name;
             bool? result = _uiService.ShowModalDialog(view, viewModel, DialogButtons.OkCancel);
             if (result == true)

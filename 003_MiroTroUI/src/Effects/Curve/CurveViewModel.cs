@@ -2,6 +2,7 @@ using System.ComponentModel.Composition;
 using System.Windows;
 using System.Windows.Media.Imaging;
 using MiroTro.Infrastructure.Effects;
+using MiroTro.Infrastructure.Helpers;
 
 namespace MiroTro.UI.Effects.Curve
 {
@@ -19,6 +20,33 @@ namespace MiroTro.UI.Effects.Curve
         {
             RegisterProperty<BrightnessCorrection[]>(BrightnessCorrectionEffect.BrightnessCorrectionProperty);
             RegisterProperty<double>(BrightnessCorrectionEffect.RatioProperty);
+
+            // A new curve, from a preset, a sequence or a point below, re-reads every point.
+            BindingHelper.RegisterForNotification(ShaderEffect, "BrightnessCorrection", (d, e) => OnPropertyChanged("Item[]"));
+        }
+
+        /// <summary>
+        /// The view sets the curve by its correction at five brightnesses: point 0 is brightness 0,
+        /// point 4 is brightness 1, evenly spaced.
+        /// </summary>
+        private const int PointCount = 5;
+
+        /// <summary>
+        /// The curve's correction at a point. The points of the effect are immutable and it sees only
+        /// a new array, so setting one point writes all five as the effect's BrightnessCorrection.
+        /// </summary>
+        public double this[int point]
+        {
+            get { return BrightnessCorrectionEffect.GetCorrection(ShaderEffect.BrightnessCorrection, point / (PointCount - 1.0)); }
+            set
+            {
+                var corrections = new BrightnessCorrection[PointCount];
+                for (int i = 0; i < PointCount; i++)
+                {
+                    corrections[i] = new BrightnessCorrection(i / (PointCount - 1.0), i == point ? value : this[i]);
+                }
+                ShaderEffect.BrightnessCorrection = corrections;
+            }
         }
 
         public override bool IsAdvanced

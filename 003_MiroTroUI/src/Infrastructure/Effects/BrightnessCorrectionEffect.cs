@@ -35,29 +35,38 @@ namespace MiroTro.Infrastructure.Effects
         #region Methods
 
         /// <summary>
-        /// Adds to each brightness the correction interpolated linearly between the nearest
-        /// points (the first/last correction holds outside them), clamped to 0..1.
+        /// The correction at a brightness: interpolated linearly between the nearest points (the
+        /// first/last correction holds outside them); 0 without points.
+        /// </summary>
+        public static double GetCorrection(BrightnessCorrection[] corrections, double brightness)
+        {
+            var points = (corrections ?? new BrightnessCorrection[0]).OrderBy(x => x.Brightness).ToArray();
+            double correction = 0;
+            if (points.Length > 0)
+            {
+                var next = points.FirstOrDefault(x => x.Brightness >= brightness);
+                var previous = points.LastOrDefault(x => x.Brightness <= brightness);
+                if (next == null)
+                    correction = previous.Correction;
+                else if (previous == null || previous.Brightness == next.Brightness)
+                    correction = next.Correction;
+                else
+                    correction = previous.Correction + (next.Correction - previous.Correction) *
+                                 (brightness - previous.Brightness) / (next.Brightness - previous.Brightness);
+            }
+            return correction;
+        }
+
+        /// <summary>
+        /// Adds to each brightness its correction (see GetCorrection), clamped to 0..1.
         /// </summary>
         private static Brush CreateCurve(BrightnessCorrection[] corrections)
         {
-            var points = (corrections ?? new BrightnessCorrection[0]).OrderBy(x => x.Brightness).ToArray();
             var pixels = new byte[256 * 4];
             for (int i = 0; i < 256; i++)
             {
                 double brightness = i / 255.0;
-                double correction = 0;
-                if (points.Length > 0)
-                {
-                    var next = points.FirstOrDefault(x => x.Brightness >= brightness);
-                    var previous = points.LastOrDefault(x => x.Brightness <= brightness);
-                    if (next == null)
-                        correction = previous.Correction;
-                    else if (previous == null || previous.Brightness == next.Brightness)
-                        correction = next.Correction;
-                    else
-                        correction = previous.Correction + (next.Correction - previous.Correction) *
-                                     (brightness - previous.Brightness) / (next.Brightness - previous.Brightness);
-                }
+                double correction = GetCorrection(corrections, brightness);
                 var value = (byte)Math.Round(Math.Max(0, Math.Min(1, brightness + correction)) * 255);
                 pixels[i * 4] = value;
                 pixels[i * 4 + 1] = value;

@@ -1,11 +1,15 @@
 using System.ComponentModel.Composition;
+using System.Linq;
 using MiroTro.Infrastructure;
 using MiroTro.Resources;
+using MiroTro.UI.Presets;
+using MiroTro.UI.Services;
 
 namespace MiroTro.UI.Views.Presets
 {
     /// <summary>
-    /// Shared, like NewUserPresetModel; PresetsService sets PresetName before each showing.
+    /// Shared, like NewUserPresetModel; PresetsService sets UserPreset and PresetName before each
+    /// showing.
     /// </summary>
     [Export]
     [PartCreationPolicy(CreationPolicy.Shared)]
@@ -14,10 +18,17 @@ namespace MiroTro.UI.Views.Presets
         private string _presetName;
 
         [ImportingConstructor]
-        public RenamePresetViewModel()
+        public RenamePresetViewModel(PresetsService presetsService)
         {
             AddValidator("PresetName", () => !string.IsNullOrWhiteSpace(PresetName), Strings.ErrorPresetNameEmpty);
+            // Another user preset's name is refused, since PresetsService finds presets by name.
+            AddValidator("PresetName", () => !presetsService.UserPresets.Any(up => up != UserPreset && up.Name == PresetName), Strings.ErrorPresetNameExists);
         }
+
+        /// <summary>
+        /// The preset being renamed; it may keep its own name.
+        /// </summary>
+        public UserPreset UserPreset { get; set; }
 
         public string PresetName
         {
