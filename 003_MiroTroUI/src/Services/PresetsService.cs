@@ -112,7 +112,7 @@ namespace MiroTro.UI.Services
             if (result == true)
             {
                 // SingleOrDefault throws if two presets share a name, so names are kept unique by
-                // the overwrite prompt below.
+                // the overwrite prompt below and by RenamePresetViewModel's name check.
                 UserPreset userPreset = UserPresets.SingleOrDefault(up => up.Name == model.PresetName);
                 if (userPreset != null)
                 {
