@@ -88,6 +88,7 @@ namespace MiroTro.UI.Services
         {
             var view = ServiceLocator.Current.GetInstance<RenamePresetView>();
             var viewModel = ServiceLocator.Current.GetInstance<RenamePresetViewModel>();
+            viewModel.UserPreset = userPreset;
             viewModel.PresetName = userPreset.Name;
             bool? result = _uiService.ShowModalDialog(view, viewModel, DialogButtons.OkCancel);
             if (result == true)
@@ -111,7 +112,7 @@ namespace MiroTro.UI.Services
             if (result == true)
             {
                 // SingleOrDefault throws if two presets share a name, so names are kept unique by
-                // the overwrite prompt below.
+                // the overwrite prompt below and by RenamePresetViewModel's name check.
                 UserPreset userPreset = UserPresets.SingleOrDefault(up => up.Name == model.PresetName);
                 if (userPreset != null)
                 {
