@@ -150,9 +150,9 @@ namespace MiroTro.UI.Services
         }
 
         /// <summary>
-        /// The Correction sampler is a 256 x 1 lookup image: the pixel at x holds the level that
-        /// input level x becomes, the same for each colour channel, with alpha 255. A sampler
-        /// without a brush reads alpha 0, which the shader takes as no correction.
+        /// The Correction sampler is a 256 x 1 lookup image: the pixel at x holds in green and red
+        /// the level that input level x becomes, and 255 in blue and alpha. A sampler without a
+        /// brush reads blue 0, which the shader takes as no correction.
         /// </summary>
         private static Brush CreateCorrection(double correction)
         {
@@ -160,7 +160,7 @@ namespace MiroTro.UI.Services
             for (var level = 0; level < 256; level++)
             {
                 var value = (byte)Math.Min(255, Math.Round(level * correction));
-                pixels[level * 4] = value;
+                pixels[level * 4] = 255;
                 pixels[level * 4 + 1] = value;
                 pixels[level * 4 + 2] = value;
                 pixels[level * 4 + 3] = 255;

@@ -125,6 +125,7 @@ namespace MiroTro.UI.Services {
               var bitmap = new BitmapImage();
               bitmap.BeginInit();
               bitmap.UriSource = _currentImageUri;
+              bitmap.Rotation = currentFrame.Rotation;
               // Ignoring the image cache forces each frame to be decoded from disk, so frames that
               // share a URI are not served stale.
               bitmap.CreateOptions = BitmapCreateOptions.IgnoreColorProfile | BitmapCreateOptions.IgnoreImageCache;

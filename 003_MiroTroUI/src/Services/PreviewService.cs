@@ -122,10 +122,11 @@ namespace MiroTro.UI.Services
                 _previewStoryboards = _storyboardService.ConstructStoryboards(player);
 
                 // The start time within the current sequence is proportional to the current
-                // frame's position. For example, frame 30 of 120 in a 20 s sequence gives (30 /
-                // 120) * 20 = 5 s. The cast to double stops integer division from truncating this
-                // to 0. A sequence with no frames would divide by zero here.
-                var startSequenceTime = TimeSpan.FromSeconds(((double)_renderModel.CurrentFrameIndex / _currentSequence.Frames.Count)
+                // frame's 0-based position (CurrentFrameIndex counts from 1). For example, the 31st
+                // frame of 120 in a 20 s sequence gives (30 / 120) * 20 = 5 s. The cast to double
+                // stops integer division from truncating this to 0. A sequence with no frames would
+                // divide by zero here.
+                var startSequenceTime = TimeSpan.FromSeconds(((double)(_renderModel.CurrentFrameIndex - 1) / _currentSequence.Frames.Count)
                                                              * _currentSequence.Duration.TotalSeconds);
                 var startAudioTime = startSequenceTime;
 

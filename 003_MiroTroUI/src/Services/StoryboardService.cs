@@ -52,8 +52,8 @@ namespace MiroTro.UI.Services
         }
 
         /// <summary>
-        /// Each frame takes one second of storyboard time. Rate must be above zero: zero makes the
-        /// division infinite and TimeSpan.FromSeconds throws.
+        /// Each frame takes an equal share of the storyboard's duration. Rate must be above zero:
+        /// zero makes the division infinite and TimeSpan.FromSeconds throws.
         /// </summary>
         public Storyboard ConstructStoryboard(FrameSequenceModel sequence, IStoryboardPlayer player, FillBehavior fillBehavior = FillBehavior.Stop)
         {
@@ -87,9 +87,10 @@ namespace MiroTro.UI.Services
             for (int i = 0; i < sequence.Frames.Count; i++)
             {
                 var frame = sequence.Frames[i];
-                var imageSrc = PreviewService.GetPreviewImageSource(frame.ImageUri, Rotation.Rotate0);
-                // Frame i shows from second i. SpeedRatio, not the key times, sets the pace.
-                timeline.KeyFrames.Add(new DiscreteObjectKeyFrame(imageSrc, KeyTime.FromTimeSpan(TimeSpan.FromSeconds(i))));
+                var imageSrc = PreviewService.GetPreviewImageSource(frame.ImageUri, frame.Rotation);
+                // Frame i shows from i / Count of the duration, as the effect keys are placed, so
+                // the duration and SpeedRatio together set the pace.
+                timeline.KeyFrames.Add(new DiscreteObjectKeyFrame(imageSrc, KeyTime.FromPercent((double)i / sequence.Frames.Count)));
             }
             storyboard.Children.Add(timeline);
             // The name is resolved when the storyboard begins, so the preview image must be

@@ -15,6 +15,7 @@ namespace Elroza.UI.Window
             ContentControl shellRegion = new ContentControl();
             RegionManager.SetRegionName(shellRegion, "ShellRegion");
             this.Content = shellRegion;
+            this.WindowState = WindowState.Maximized;
         }
     }
 }
