@@ -41,14 +41,14 @@ namespace MiroTro.UI.Converters
         /// <returns>If value is true negative scale; otherwise positive.</returns>
         public object ConvertBack(object value, Type targetType, object parameter, CultureInfo culture)
         {
-            // Returns a boxed int, -1 or 1, not a double. Anything that is not true, including
+            // Returns a boxed double, -1 or 1. Anything that is not true, including
             // null, gives 1.
             if (value is bool && (bool)value)
             {
-                return -1;
+                return -1.0;
             }
 
-            return 1;
+            return 1.0;
         }
 
         #endregion
