@@ -82,6 +82,10 @@ namespace MiroTro.UI.Helpers
             var toUri = new Uri(toPath);
 
             var relativeUri = fromUri.MakeRelativeUri(toUri);
+            if (relativeUri.IsAbsoluteUri)
+            {
+                return toUri.LocalPath;
+            }
             // MakeRelativeUri escapes spaces and similar characters. They are unescaped here so
             // the stored path reads as a normal file path.
             var relativePath = Uri.UnescapeDataString(relativeUri.ToString());
@@ -491,9 +495,9 @@ namespace MiroTro.UI.Helpers
                 var brush = value as ImageBrush;
                 if (brush != null)
                 {
-                    // The image must have been loaded from a URI as a BitmapImage. AbsolutePath
-                    // keeps URI escaping, and MakeRelativePath unescapes only the relative result.
-                    var path = ((BitmapImage)brush.ImageSource).UriSource.AbsolutePath;
+                    // The image must have been loaded from a URI as a BitmapImage. LocalPath
+                    // gives the unescaped file system path.
+                    var path = ((BitmapImage)brush.ImageSource).UriSource.LocalPath;
 
                     return MakeRelativePath(basePath, path);
                 }
