@@ -73,10 +73,10 @@ namespace MiroTro.UI.Services {
         registeredProperties.Add(effectProperty);
       }
       else {
-        // A property may be registered before its effect; the entry is created here and
-        // RegisterEffect then returns early, so the activation handlers are never attached for
-        // that effect.
-        _registeredEffects.Add(effect, new List<IEffectProperty> { effectProperty });
+        // A property may be registered before its effect; the effect is registered here first,
+        // so its activation handlers are attached as well.
+        RegisterEffect(effect);
+        _registeredEffects[effect].Add(effectProperty);
       }
       effectProperty.Changed += OnEffectPropertyChanged;
       return effectProperty;
