@@ -6,6 +6,7 @@ using System.Linq;
 using System.Threading;
 using System.Windows;
 using System.Windows.Media.Imaging;
+using System.Windows.Threading;
 using CommonServiceLocator;
 using MiroTro.Infrastructure.Helpers;
 using MiroTro.UI.Model;
@@ -114,8 +115,8 @@ namespace MiroTro.UI.Services
 
                     foreach (var p in pathToFilesOrDirectories)
                     {
-                        // Throws for a missing path. Because the thread has no catch block, that
-                        // ends the import with the loading flag cleared.
+                        // Throws for a missing path. The catch blocks below end the import
+                        // with the loading flag cleared.
                         var pathAttribute = File.GetAttributes(p);
                         if ((pathAttribute & FileAttributes.Directory) == FileAttributes.Directory)
                         {
@@ -133,6 +134,14 @@ namespace MiroTro.UI.Services
                     }
 
                     SearchSequences(allFiles);
+                }
+                catch (IOException ex)
+                {
+                    Trace.TraceWarning("Unable to import files: " + ex.Message);
+                }
+                catch (UnauthorizedAccessException ex)
+                {
+                    Trace.TraceWarning("Unable to import files: " + ex.Message);
                 }
                 finally
                 {
@@ -206,7 +215,9 @@ namespace MiroTro.UI.Services
                 }
             }
 
-            Application.Current.Dispatcher.Invoke(new Action(() =>
+            // Normal priority queues this behind the pending batches, so they are all applied
+            // before the snapshot below is taken.
+            Application.Current.Dispatcher.Invoke(DispatcherPriority.Normal, new Action(() =>
             {
                 ungroupedGroup.Images.AddRange(images);
                 _importModel.TotalImages = total;
