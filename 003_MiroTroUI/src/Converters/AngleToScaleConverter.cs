@@ -11,7 +11,7 @@ namespace MiroTro.UI.Converters
             var d = value is double ? (double)value : 0;
             if (Math.Abs(d) > 0.0)
                 return Math.Abs(Math.Sin(d * Math.PI / 180)) * 2 + 1;
-            return 1;
+            return 1.0;
         }
 
         public object ConvertBack(object value, Type targetType, object parameter, System.Globalization.CultureInfo culture)
