@@ -1,9 +1,7 @@
 using System.ComponentModel.Composition;
 using System.Windows;
-using MiroTro.Infrastructure.Animation;
 using MiroTro.UI.Effects;
 using MiroTro.UI.Effects.Brightness;
-using MiroTro.UI.Engine;
 using MiroTro.UI.Model;
 
 namespace MiroTro.UI.Transitions.Brightness

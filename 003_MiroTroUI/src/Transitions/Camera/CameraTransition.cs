@@ -1,7 +1,6 @@
 using System.ComponentModel.Composition;
 using System.Windows;
 using MiroTro.UI.Effects;
-using MiroTro.UI.Effects.Camera;
 
 namespace MiroTro.UI.Transitions.Camera
 {

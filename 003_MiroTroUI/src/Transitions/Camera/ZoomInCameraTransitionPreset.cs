@@ -1,5 +1,4 @@
 using System.ComponentModel.Composition;
-using MiroTro.Infrastructure.Transitions;
 using System.Windows;
 using MiroTro.Infrastructure.Effects;
 
