@@ -15,19 +15,19 @@ namespace MiroTro.UI.Converters
     {
         public object Convert(object value, Type targetType, object parameter, CultureInfo culture)
         {
-            var bcProperty = value as double[];
-            if (bcProperty != null)
+            var values = value as double[];
+            if (values != null)
             {
 
                 return new GeometryGroup
                            {
                                Children =
                                    {
-                                       new LineGeometry(new Point(0, 0), new Point(bcProperty.Length, 0)),
-                                       new LineGeometry(new Point(0, 25), new Point(bcProperty.Length, 25)),
-                                       new LineGeometry(new Point(0, 50), new Point(bcProperty.Length, 50)),
-                                       new LineGeometry(new Point(0, 75), new Point(bcProperty.Length, 75)),
-                                       new LineGeometry(new Point(0, 100), new Point(bcProperty.Length, 100)),
+                                       new LineGeometry(new Point(0, 0), new Point(values.Length, 0)),
+                                       new LineGeometry(new Point(0, 25), new Point(values.Length, 25)),
+                                       new LineGeometry(new Point(0, 50), new Point(values.Length, 50)),
+                                       new LineGeometry(new Point(0, 75), new Point(values.Length, 75)),
+                                       new LineGeometry(new Point(0, 100), new Point(values.Length, 100)),
                                    }
                            };
             }

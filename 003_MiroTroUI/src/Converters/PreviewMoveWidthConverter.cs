@@ -18,11 +18,11 @@ namespace MiroTro.UI.Converters
                 _renderModel = ServiceLocator.Current.GetInstance<RenderModel>();
             }
 
-            double halfValue = (double)value;
+            double width = (double)value;
 
             // Gives the left offset that centers an element of the given width. For example, a
             // screen of 640 and a value of 200 give 220.
-            return (_renderModel.PreviewScreenWidth - halfValue) / 2;
+            return (_renderModel.PreviewScreenWidth - width) / 2;
         }
 
         public object ConvertBack(object value, Type targetType, object parameter, System.Globalization.CultureInfo culture)

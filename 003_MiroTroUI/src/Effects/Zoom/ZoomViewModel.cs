@@ -146,9 +146,9 @@ namespace MiroTro.UI.Effects.Zoom
 			decorator.Child = null;
 
 			Border border = new Border();
-			Border border1 = new Border();
-			border.Child = border1;
-			border1.Child = previewImage;
+			Border innerBorder = new Border();
+			border.Child = innerBorder;
+			innerBorder.Child = previewImage;
 
 
 			Canvas canvas = new Canvas();
@@ -186,10 +186,10 @@ namespace MiroTro.UI.Effects.Zoom
 
 			decorator.Child = canvas;
 
-			decorator.RegisterName(Name, border1);
+			decorator.RegisterName(Name, innerBorder);
 			decorator.RegisterName(Name + "_Scale", _scaleTransform);
 
-			return border1;
+			return innerBorder;
 		}
 
 		/// <summary>
