@@ -35,8 +35,8 @@ namespace MiroTro.UI
                     MiroTro.UI.Properties.Settings.Default.RecentProjects = new System.Collections.Specialized.StringCollection();
 
                     // This is the per-user roaming application data folder.
-                    string commonAppDataPath = Environment.GetFolderPath(System.Environment.SpecialFolder.ApplicationData);
-                    string timeLapsePath = Path.Combine(commonAppDataPath, "Timelapse Tool");
+                    string appDataPath = Environment.GetFolderPath(System.Environment.SpecialFolder.ApplicationData);
+                    string timeLapsePath = Path.Combine(appDataPath, "Timelapse Tool");
                     if (Directory.Exists(timeLapsePath))
                     {
                         // Every .tlt file in all subfolders is added. The seven-entry limit does

@@ -187,11 +187,11 @@ namespace MiroTro.UI.Services
             foreach (var file in files)
             {
                 total++;
-                var singleImageFrameModel = new Uri(file);
+                var fileUri = new Uri(file);
                 // The trailing slash makes MakeRelativeUri treat the base as a folder, so for
                 // example "C:\a\b\x.jpg" against "C:\a" becomes "b/x.jpg".
                 var baseUri = new Uri(baseDirectory + "/");
-                var relative = Uri.UnescapeDataString(baseUri.MakeRelativeUri(singleImageFrameModel).ToString());
+                var relative = Uri.UnescapeDataString(baseUri.MakeRelativeUri(fileUri).ToString());
                 images.Add(new SingleImageFrameModel(file, relative, Rotation.Rotate0));
 
                 const int limit = 1000;

@@ -152,9 +152,9 @@ namespace MiroTro.UI.Services
                 }
                 if (model.IsStoreAnimation)
                 {
-                    foreach (BaseAnimationKeyModel effectValues in sequence.AnimationKeys)
+                    foreach (BaseAnimationKeyModel animationKey in sequence.AnimationKeys)
                     {
-                        userPreset.AnimationKeys.Add(effectValues.Clone());
+                        userPreset.AnimationKeys.Add(animationKey.Clone());
                     }
                 }
 

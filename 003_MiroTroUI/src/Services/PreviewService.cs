@@ -761,13 +761,13 @@ namespace MiroTro.UI.Services
 
         /// <summary>
         /// This skips 8 bytes after the signature, then reads width and height through
-        /// ReadLittleEndianInt32.
+        /// ReadBigEndianInt32.
         /// </summary>
         private static Size DecodePng(BinaryReader binaryReader)
         {
             binaryReader.ReadBytes(8);
-            int width = ReadLittleEndianInt32(binaryReader);
-            int height = ReadLittleEndianInt32(binaryReader);
+            int width = ReadBigEndianInt32(binaryReader);
+            int height = ReadBigEndianInt32(binaryReader);
             return new Size(width, height);
         }
 
@@ -782,14 +782,14 @@ namespace MiroTro.UI.Services
             while (binaryReader.ReadByte() == 0xff)
             {
                 byte marker = binaryReader.ReadByte();
-                short chunkLength = ReadLittleEndianInt16(binaryReader);
+                short chunkLength = ReadBigEndianInt16(binaryReader);
 
                 if (marker == 0xc0)
                 {
                     binaryReader.ReadByte();
 
-                    int height = ReadLittleEndianInt16(binaryReader);
-                    int width = ReadLittleEndianInt16(binaryReader);
+                    int height = ReadBigEndianInt16(binaryReader);
+                    int width = ReadBigEndianInt16(binaryReader);
                     return new Size(width, height);
                 }
 
@@ -830,7 +830,7 @@ namespace MiroTro.UI.Services
         /// The first byte read goes into the highest position of the array, so the first byte of
         /// the stream becomes the most significant byte of the result.
         /// </summary>
-        private static short ReadLittleEndianInt16(BinaryReader binaryReader)
+        private static short ReadBigEndianInt16(BinaryReader binaryReader)
         {
             var bytes = new byte[sizeof(short)];
             for (var i = 0; i < sizeof(short); i += 1)
@@ -840,7 +840,7 @@ namespace MiroTro.UI.Services
             return BitConverter.ToInt16(bytes, 0);
         }
 
-        private static int ReadLittleEndianInt32(BinaryReader binaryReader)
+        private static int ReadBigEndianInt32(BinaryReader binaryReader)
         {
             var bytes = new byte[sizeof(int)];
             for (var i = 0; i < sizeof(int); i += 1)

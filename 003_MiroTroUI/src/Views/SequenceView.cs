@@ -84,10 +84,10 @@ namespace MiroTro.UI.Views
             Point position = e.GetPosition(smallSequences);
             // The click X maps proportionally to a frame: 250 of 1000 px across 40 frames gives
             // index 10. A click at the right edge gives Count, which is rejected below.
-            var newFrame = (int)(position.X / smallSequences.ActualWidth * _model.Model.Frames.Count);
-            if (newFrame < 0 || newFrame >= _model.Model.Frames.Count)
+            var frameIndex = (int)(position.X / smallSequences.ActualWidth * _model.Model.Frames.Count);
+            if (frameIndex < 0 || frameIndex >= _model.Model.Frames.Count)
                 return;
-            _model.Model.CurrentFrame = _model.Model.Frames[newFrame];
+            _model.Model.CurrentFrame = _model.Model.Frames[frameIndex];
         }
 
         private void OnSequenceButtonMouseMove(object sender, MouseEventArgs e)

@@ -23,9 +23,9 @@ namespace MiroTro.UI.Exporting.Adapters.Vimeo.API
             subscriptions.perpage = int.Parse(e.Attribute("perpage").Value);
             subscriptions.total = int.Parse(e.Attribute("total").Value);
 
-            foreach (var i in e.Elements("subscription"))
+            foreach (var element in e.Elements("subscription"))
             {
-                subscriptions.Add(Subscription.FromElement(i));
+                subscriptions.Add(Subscription.FromElement(element));
             }
 
             return subscriptions;

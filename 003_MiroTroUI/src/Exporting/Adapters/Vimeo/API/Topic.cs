@@ -19,7 +19,7 @@ namespace MiroTro.UI.Exporting.Adapters.Vimeo.API
         /// </summary>
         public static Topics FromElement(XElement e)
         {
-            Topics activities = new Topics
+            Topics topics = new Topics
             {
                 on_this_page = int.Parse(e.Attribute("on_this_page").Value),
                 page = int.Parse(e.Attribute("page").Value),
@@ -28,8 +28,8 @@ namespace MiroTro.UI.Exporting.Adapters.Vimeo.API
             };
             // Only direct "topic" children are read; other elements are ignored.
             foreach (XElement topic in e.Elements("topic"))
-                activities.Add(Topic.FromElement(topic));
-            return activities;
+                topics.Add(Topic.FromElement(topic));
+            return topics;
         }
     }
 
