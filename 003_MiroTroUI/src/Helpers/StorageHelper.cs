@@ -177,9 +177,7 @@ namespace MiroTro.UI.Helpers
                 }
                 else
                 {
-                    var service = TimelineService;
-
-                    frameSequence = service.CreateSequence(sequence.Rate, sequence.Frames.Select(frame => new SingleImageFrameModel(Path.Combine(basePath, frame.FilePath), frame.Rotation)));
+                    frameSequence = TimelineService.CreateSequence(sequence.Rate, sequence.Frames.Select(frame => new SingleImageFrameModel(Path.Combine(basePath, frame.FilePath), frame.Rotation)));
                 }
 
                 FromActiveEffects(frameSequence, sequence.ActiveEffects, basePath);

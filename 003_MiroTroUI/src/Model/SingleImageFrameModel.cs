@@ -48,8 +48,7 @@ namespace MiroTro.UI.Model
 
 		protected override ImageSource LoadImage()
 		{
-			var img = PreviewService.GetFramePreviewImageSource(new Uri(_filePath), Rotation);
-			return img;
+			return PreviewService.GetFramePreviewImageSource(new Uri(_filePath), Rotation);
 		}
 
 		public override Uri ImageUri

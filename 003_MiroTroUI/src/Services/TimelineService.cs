@@ -30,9 +30,7 @@ namespace MiroTro.UI.Services
         {
             // Every file in the folder is passed on, in file system order and without filtering by
             // extension.
-            FrameSequenceModel sequence = CreateSequence(frameRate, Directory.EnumerateFiles(folderPath));
-
-            return sequence;
+            return CreateSequence(frameRate, Directory.EnumerateFiles(folderPath));
         }
 
         /// <summary>

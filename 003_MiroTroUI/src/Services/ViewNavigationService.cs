@@ -180,9 +180,7 @@ namespace MiroTro.UI.Services
 
         public void ShowStartView()
         {
-            var startView = ServiceLocator.Current.GetInstance<StartView>();
-            
-            RegionManager.Regions["ContentRegion"].Activate(startView);
+            RegionManager.Regions["ContentRegion"].Activate(ServiceLocator.Current.GetInstance<StartView>());
             AnnoyCommunityUser();
         }
 

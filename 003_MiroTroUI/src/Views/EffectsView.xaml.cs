@@ -44,8 +44,7 @@ namespace MiroTro.UI.Views
         /// </summary>
         private void OnExpandCommand(IEffectView view)
         {
-            var views = _model.EffectViews;
-            foreach (var v in views)
+            foreach (var v in _model.EffectViews)
             {
                 v.Value.IsExpanded = v.Value == view;
             }

@@ -72,8 +72,7 @@ namespace MiroTro.UI.Exporting.Adapters.OnlyFrames
             // are zero-padded to eight digits so they sort in frame order.
             var file = Path.Combine(_directory, string.Format("{0:00000000}.jpg",++_index));
             var enc = new JpegBitmapEncoder();
-            var bitmapFrame = BitmapFrame.Create(frame);
-            enc.Frames.Add(bitmapFrame);
+            enc.Frames.Add(BitmapFrame.Create(frame));
             // FileMode.Create overwrites a file of the same name left by an earlier export into
             // the same folder.
             using (var stream = new FileStream(file, FileMode.Create, FileAccess.ReadWrite))
