@@ -149,8 +149,8 @@ namespace MiroTro.UI.Model
 		}
 
 		/// <summary>
-		/// A non-blank Title overrides the built title. Otherwise the result is "Name* - Time-Lapse
-		/// Tool" when the project is modified, or just the application name when there is no
+		/// A non-blank Title overrides the built title. Otherwise the result is "Name* - " and the
+		/// application name when the project is modified, or just the application name when there is no
 		/// project name.
 		/// </summary>
 		public string ApplicationTitle

@@ -49,9 +49,9 @@ namespace MiroTro.UI.Views
             SplitSequenceCommand = new DelegateCommand<BaseFrameModel>(OnSplitSequenceCommand, CanExecuteSplitSequenceCommand);
             ExpandSequenceCommand = new DelegateCommand<FrameSequenceModel>(sequence => sequence.IsExpanded = true);
             CollapseSequenceCommand = new DelegateCommand<FrameSequenceModel>(sequence => sequence.IsExpanded = false);
-            // The guards read CurrentSequenceIndex, not the parameter, so "> 1" disables moving
-            // left when the current sequence is at index 1, as if the index counted from one. The
-            // handlers themselves re-check the real position.
+            // The guards read CurrentSequenceIndex, which counts from one, not the parameter, so
+            // "> 1" disables moving left at the first sequence. The handlers themselves re-check
+            // the real position.
             MoveToFirstSequenceCommand = new DelegateCommand<FrameSequenceModel>(OnMoveToFirstSequenceCommand, sequence => _model.CurrentSequenceIndex > 1);
             MoveToLeftSequenceCommand = new DelegateCommand<FrameSequenceModel>(OnMoveToLeftSequenceCommand, sequence => _model.CurrentSequenceIndex > 1);
             // Enabled while CurrentSequenceIndex is below Count; with 3 sequences the index must
@@ -210,8 +210,7 @@ namespace MiroTro.UI.Views
                         // 4 in order and leaves 0 and 1.
                         while (sequence.Frames.Count > index)
                         {
-                            var newFrame = sequence.Frames[index];
-                            newSequence.Add(newFrame);
+                            newSequence.Add(sequence.Frames[index]);
                             sequence.RemoveFrameAt(index);
                         }
 
@@ -319,8 +318,8 @@ namespace MiroTro.UI.Views
             var result = _fileDialog.ShowDialog();
             if (result == true)
             {
-                // A single picked image becomes its own one-frame sequence, inserted at the
-                // current position and selected.
+                // A single picked image becomes its own one-frame sequence, inserted after the
+                // current one and selected.
                 var sequence = new SingleFrameSequenceModel();
                 sequence.Add(new SingleImageFrameModel(_fileDialog.FileName));
                 _model.ProjectTimeline.Sequences.Insert(_model.CurrentSequenceIndex, sequence);
