@@ -627,7 +627,7 @@ namespace MiroTro.Resources
             /// </summary>
             public override string EffectSettingHorizontalFlip
             {
-                get { return "Przerzuć w pionie"; }
+                get { return "Przerzuć w poziomie"; }
             }
 
             public override string EffectSettingHorizontalTilt
@@ -680,7 +680,7 @@ namespace MiroTro.Resources
             /// </summary>
             public override string EffectSettingVerticalFlip
             {
-                get { return "Przerzuć w poziomie"; }
+                get { return "Przerzuć w pionie"; }
             }
 
             public override string EffectSettingVerticalTilt

@@ -24,6 +24,8 @@ namespace MiroTro.Tests
             Assert.Equal("ABOUT", In("en-US", () => Strings.About));
             Assert.Equal("Motion JPEG", In("ru-RU", () => Strings.ExportMJpeg));
             Assert.Equal("О ПРОГРАММЕ", In("ru-RU", () => Strings.About));
+            Assert.Equal("Przerzuć w poziomie", In("pl-PL", () => Strings.EffectSettingHorizontalFlip));
+            Assert.Equal("Przerzuć w pionie", In("pl-PL", () => Strings.EffectSettingVerticalFlip));
         }
 
         [Fact]
