@@ -186,7 +186,10 @@ namespace MiroTro.UI.Services
             else if (property.EffectProperty.Property.PropertyType == typeof(bool))
             {
                 // Boolean values switch at each key instead of interpolating.
-                var timeline = new BooleanAnimationUsingKeyFrames();
+                var timeline = new BooleanAnimationUsingKeyFrames()
+                                    {
+                                        Duration = storyboard.Duration
+                                    };
                 if (firstKey == null)
                 {
                     timeline.KeyFrames.Add(new DiscreteBooleanKeyFrame((bool)property.Value, KeyTime.FromTimeSpan(TimeSpan.Zero)));
@@ -249,7 +252,10 @@ namespace MiroTro.UI.Services
             else if (property.EffectProperty.Property.PropertyType == typeof(BrightnessCorrection[]))
             {
                 // The correction array is swapped whole at each key, never blended.
-                var timeline = new ObjectAnimationUsingKeyFrames();
+                var timeline = new ObjectAnimationUsingKeyFrames()
+                                    {
+                                        Duration = storyboard.Duration
+                                    };
                 if (firstKey == null)
                 {
                     timeline.KeyFrames.Add(new DiscreteObjectKeyFrame(property.Value, KeyTime.FromTimeSpan(TimeSpan.Zero)));
